@@ -3,8 +3,8 @@ namespace ZensaLix.DeploymentTool.UI.Theme.Icons
 	public partial class IconEncoder : Icon
 	{
 		/// <summary>
-		/// Only the four IconContext states are declared, so disabled-style state names match
-		/// nothing here.
+		/// IconContext declares Disabled, Added, NeedsUpdate, NeedsUpdate_Disabled and
+		/// NeedsPasswordChange beside the four context states; none of them has a storyboard.
 		/// </summary>
 		public IconEncoder()
 		{
