@@ -10,8 +10,8 @@ namespace OnvifLib.Utils {
         public static bool ShouldLoadThemeDictionaries {
             get {
                 // A missing key or non-string value yields null, so it counts as no theme.
-                string c = System.Windows.Application.Current.Resources["ApplicationTheme"] as string;
-                return (string.IsNullOrEmpty(c) || !c.Equals("DeploymentTool.UI.Theme"));
+                string theme = System.Windows.Application.Current.Resources["ApplicationTheme"] as string;
+                return (string.IsNullOrEmpty(theme) || !theme.Equals("DeploymentTool.UI.Theme"));
             }
         }
     }
